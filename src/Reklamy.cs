@@ -34,14 +34,13 @@ public class Reklamy : MonoBehaviour {
 
 	public static void reklam()
 	{
-		// Once an ad has shown, this returns without rescheduling, ending the minute-by-minute
-		// retry loop.
 		if (instance.reklama) {
 			return;
 		}
         if (Advertisement.IsReady () ) {
 			Advertisement.Show ();
 			instance.reklama = true;
+			instance.StartCoroutine (instance.WaitOnReklam (120f));
 		}
 		instance.StartCoroutine (instance.WaitReklam(60f));
 	}
